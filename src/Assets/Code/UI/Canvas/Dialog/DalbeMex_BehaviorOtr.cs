@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class BehaviorOtr : MonoBehaviour
+{
+
+    void Start()
+    {
+        
+    }
+
+    void Update()
+    {
+        
+    }
+}
