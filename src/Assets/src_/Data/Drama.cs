@@ -1,4 +1,3 @@
-using RPGdrama;
 
 public class Drama
 {
