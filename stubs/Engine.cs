@@ -38,13 +38,25 @@ namespace UnityEngine
             return entered;
         }
 
+        // As Unity's event system does, what a handler throws is logged and the game goes on.
         public static void Click(GameObject go)
         {
             if (!go || !go.activeInHierarchy)
                 return;
             foreach (Component c in go.components.ToArray())
+            {
                 if (c is IPointerClickHandler handler)
-                    handler.OnPointerClick(new PointerEventData());
+                {
+                    try
+                    {
+                        handler.OnPointerClick(new PointerEventData());
+                    }
+                    catch (Exception e)
+                    {
+                        Debug.Log(e);
+                    }
+                }
+            }
         }
 
         // A prefab is an asset: it stays out of the scene, and only its clones join it.
