@@ -301,5 +301,17 @@ public class MaskDramaTests
         Assert.Same(Drama.kCONV_BATTLE_GUGUGAGA_Mask6_Otr3, Mask.Mask_Drama.kCONV_I_THINK[6][3]);
     }
 
+    // A reply leads to a node of its own talk, or to one of the negative ids that end or leave it.
+    [Fact]
+    public void EachReplyLeadsToANodeOfItsTalkOrOutOfIt()
+    {
+        foreach (System.Reflection.FieldInfo field in typeof(Drama).GetFields())
+        {
+            ConversationNode[] talk = (ConversationNode[])field.GetValue(null);
+            foreach (ConversationNode node in talk ?? new ConversationNode[0])
+                Assert.All(node.nextNodeID, next => Assert.True(next < talk.Length, field.Name));
+        }
+    }
+
     static object Field(string name) => typeof(Drama).GetField(name).GetValue(null);
 }

@@ -1267,7 +1267,7 @@ public class Drama
 			isSpokenFromPlayer = false,
 			text = "喂，我们是双胞胎呀！",
 			choice = new string[]{ConversationNode.kCONTINUE},
-			nextNodeID = new int[]{3},
+			nextNodeID = new int[]{ConversationNode.kEND_CONVERSATION},
 			attackOfYourChoice = new int[]{0},
 		},
 	};

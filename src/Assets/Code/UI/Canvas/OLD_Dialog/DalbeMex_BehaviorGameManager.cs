@@ -106,6 +106,7 @@ public class BehaviorGameManager : MonoBehaviour
         }
         else if(currentNodeID == ConversationNode.kMARRYING)
         {
+            DestroyOldChoices();
             gameWin.SetActive(true);
             return;
         }
